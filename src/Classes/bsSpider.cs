@@ -716,11 +716,11 @@ namespace SiteScan.Classes
                         // are not collected. Load time is also no longer skipped during this scan.
                         if (!m_blnMaxSourcePagesToScanLimitHit)
                         {
-                            objPage.Scan(scanLinks: GetNewLinks, skipLoadTime: true, useStreamContentLength: false);
+                            objPage.Scan(GetNewLinks, true, false);
                         }
                         else
                         {
-                            objPage.Scan(scanLinks: false, skipLoadTime: false, useStreamContentLength: false);
+                            objPage.Scan(false, false, false);
                         }
 
                         // After a redirect, the lookup is repeated with the page's URL as Scan
@@ -756,11 +756,11 @@ namespace SiteScan.Classes
                 {
                     if (!m_blnMaxSourcePagesToScanLimitHit)
                     {
-                        objPage.Scan(scanLinks: GetNewLinks, skipLoadTime: true, useStreamContentLength: false);
+                        objPage.Scan(GetNewLinks, true, false);
                     }
                     else
                     {
-                        objPage.Scan(scanLinks: false, skipLoadTime: false, useStreamContentLength: false);
+                        objPage.Scan(false, false, false);
                     }
                 }
             }
@@ -1318,7 +1318,7 @@ namespace SiteScan.Classes
             {
                 // Each consumer thread builds its own hidden browser and reuses it for every page.
                 // The browser is disposed when that consumer's loop ends.
-                bsBrowserWrapper objBrowserWrapper = new bsBrowserWrapper(m_objOptions, threaded: false)
+                bsBrowserWrapper objBrowserWrapper = new bsBrowserWrapper(m_objOptions, false)
                 {
                     Visible                 = false,
                     WebBrowserShortcutsEnabled = false,
@@ -1433,8 +1433,8 @@ namespace SiteScan.Classes
         /// Throughput is averaged over the last 100 response-timed events and the last 50
         /// load-timed events.
         /// </summary>
-        private bsAverageTracker            m_objResponseTimingAverageTracker = new bsAverageTracker(lastXEventsToAverage: 100);
-        private bsAverageTracker            m_objLoadTimingAverageTracker     = new bsAverageTracker(lastXEventsToAverage: 50);
+        private bsAverageTracker            m_objResponseTimingAverageTracker = new bsAverageTracker(100);
+        private bsAverageTracker            m_objLoadTimingAverageTracker     = new bsAverageTracker(50);
 
         /// <summary>
         /// Spider Scanning

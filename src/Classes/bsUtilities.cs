@@ -3,6 +3,7 @@ using DevExpress.XtraGrid.Export;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using HtmlAgilityPack;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 using Microsoft.Win32;
 using SiteScan.Dialogs;
 using SiteScan.Classes.Helpers;
