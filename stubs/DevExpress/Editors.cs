@@ -89,6 +89,7 @@ namespace DevExpress.XtraEditors
         public CheckEdit()
         {
             AutoCheck = false;
+            AutoSize = true;
             Properties = new RepositoryItemCheckEdit(this);
         }
 
@@ -281,6 +282,7 @@ namespace DevExpress.XtraEditors
         public TrackBarControl()
         {
             Properties = new RepositoryItemTrackBar(this);
+            ValueChanged += (s, e) => EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public RepositoryItemTrackBar Properties { get; }
@@ -302,12 +304,6 @@ namespace DevExpress.XtraEditors
             get { return Value; }
             set { Value = Convert.ToInt32(value, CultureInfo.CurrentCulture); }
         }
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            base.OnValueChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     public class SimpleButton : Button
@@ -317,7 +313,7 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
 
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public DefaultBoolean ShowFocusRectangle { get; set; }
         public BorderStyles ButtonStyle { get; set; }
