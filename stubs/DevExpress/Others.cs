@@ -16,23 +16,11 @@ namespace DevExpress.Skins
 namespace DevExpress.Skins.XtraForm
 {
     /// <summary>
-    /// Paints a skinned window's caption; here it only decides whether the help button shows.
+    /// Paints a skinned window's caption; the stand-in paints nothing itself.
     /// </summary>
     public class FormPainter
     {
-        public FormPainter(Control owner, DevExpress.Skins.ISkinProvider provider)
-        {
-            Owner = owner;
-            Provider = provider;
-        }
-
-        public Control Owner { get; }
-        public DevExpress.Skins.ISkinProvider Provider { get; }
-
-        public bool HelpButtonVisible
-        {
-            get { return ShouldAddHelpButton(Owner as Form); }
-        }
+        public FormPainter(Control owner, DevExpress.Skins.ISkinProvider provider) { }
 
         protected virtual bool ShouldAddHelpButton(Form form)
         {

@@ -75,11 +75,6 @@ namespace DevExpress.XtraTab
             }
         }
 
-        public XtraTabPage SelectedTabPage
-        {
-            get { return TabPages.Count == 0 ? null : TabPages[m_intSelectedTabPageIndex]; }
-        }
-
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -116,7 +116,7 @@ namespace SiteScan.Tests
             using (dlgOptions objDialog = Open(new bsOptions()))
             {
                 XtraTabControl objTabs = Get<XtraTabControl>(objDialog, "tabPreferences");
-                Assert.Same(Get<XtraTabPage>(objDialog, "tabpGeneral"), objTabs.SelectedTabPage);
+                Assert.Equal(0, objTabs.SelectedTabPageIndex);
                 string[] a_strPages = { "tabpGeneral", "tabpScanning", "tabpExport", "tabpLicensing" };
                 string[] a_strButtons = { "cmdGroup_General", "cmdGroup_Scanning", "cmdGroup_Export", "cmdGroup_Licensing" };
                 foreach (int i in new[] { 2, 1, 3, 0 })
@@ -124,8 +124,8 @@ namespace SiteScan.Tests
                     Get<CheckButton>(objDialog, a_strButtons[i]).PerformClick();
                     Application.DoEvents();
 
-                    Assert.Same(Get<XtraTabPage>(objDialog, a_strPages[i]), objTabs.SelectedTabPage);
-                    Assert.True(objTabs.SelectedTabPage.Visible);
+                    Assert.Same(Get<XtraTabPage>(objDialog, a_strPages[i]), objTabs.TabPages[objTabs.SelectedTabPageIndex]);
+                    Assert.Equal(new[] { a_strPages[i] }, objTabs.TabPages.Where(p => p.Visible).Select(p => p.Name));
                     Assert.Equal(new[] { a_strButtons[i] }, a_strButtons.Where(b => Get<CheckButton>(objDialog, b).Checked));
                 }
             }
