@@ -124,7 +124,7 @@ namespace Mono.WebKit
         {
             int intLoadNumber = Interlocked.Increment(ref m_intLoadNumber);
             LoadStarted?.Invoke(this, new LoadStartedEventArgs(url, string.Empty));
-            ThreadPool.QueueUserWorkItem(state =>
+            new Thread(() =>
             {
                 string strFinalUrl = Fetch(url);
                 m_objControl.BeginInvoke((MethodInvoker)delegate
@@ -134,7 +134,7 @@ namespace Mono.WebKit
                     LoadCommited?.Invoke(this, new LoadCommitedEventArgs(strFinalUrl));
                     LoadFinished?.Invoke(this, new LoadFinishedEventArgs(strFinalUrl));
                 });
-            });
+            }) { IsBackground = true }.Start();
         }
 
         public void Stop()
