@@ -104,11 +104,10 @@ namespace DevExpress.Utils
     }
 
     /// <summary>
-    /// Shows super tips on hover through a Windows Forms ToolTip.
+    /// Keeps the tooltip settings; each LabelControl shows its own super tip.
     /// </summary>
     public class DefaultToolTipController : Component
     {
-        private readonly ToolTip m_objToolTip = new ToolTip();
         private readonly System.Collections.Generic.Dictionary<Control, DefaultBoolean> m_objAllowHtmlText = new System.Collections.Generic.Dictionary<Control, DefaultBoolean>();
 
         public DefaultToolTipController(IContainer container)
@@ -124,18 +123,6 @@ namespace DevExpress.Utils
         public void SetAllowHtmlText(Control control, DefaultBoolean value)
         {
             m_objAllowHtmlText[control] = value;
-        }
-
-        public void SetSuperTip(Control control, SuperToolTip value)
-        {
-            m_objToolTip.AutoPopDelay = DefaultController.AutoPopDelay;
-            m_objToolTip.SetToolTip(control, value == null ? null : value.ToString());
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) m_objToolTip.Dispose();
-            base.Dispose(disposing);
         }
     }
 }
