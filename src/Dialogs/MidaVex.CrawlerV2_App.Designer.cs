@@ -208,7 +208,7 @@ namespace SiteScan.Dialogs
             this.tableLayoutPanel36.ColumnCount = 2;
             this.tableLayoutPanel36.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 104f));
             this.tableLayoutPanel36.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 328f));
-            this.tableLayoutPanel36.Controls.Add(this.lblLicence_Activated, 0, 0);
+            this.tableLayoutPanel36.Controls.Add(this.lblLicence_Activated, 1, 0);
             this.tableLayoutPanel36.Controls.Add(this.labelControl55, 0, 0);
             this.tableLayoutPanel36.Location = new System.Drawing.Point(23, 199);
             this.tableLayoutPanel36.Margin = new System.Windows.Forms.Padding(13, 1, 3, 1);
@@ -243,7 +243,7 @@ namespace SiteScan.Dialogs
             this.tableLayoutPanel38.ColumnCount = 2;
             this.tableLayoutPanel38.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 104f));
             this.tableLayoutPanel38.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 328f));
-            this.tableLayoutPanel38.Controls.Add(this.lblLicence_ActivationDate, 0, 0);
+            this.tableLayoutPanel38.Controls.Add(this.lblLicence_ActivationDate, 1, 0);
             this.tableLayoutPanel38.Controls.Add(this.labelControl60, 0, 0);
             this.tableLayoutPanel38.Location = new System.Drawing.Point(23, 224);
             this.tableLayoutPanel38.Margin = new System.Windows.Forms.Padding(13, 1, 3, 1);
@@ -278,7 +278,7 @@ namespace SiteScan.Dialogs
             this.tableLayoutPanel39.ColumnCount = 2;
             this.tableLayoutPanel39.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 104f));
             this.tableLayoutPanel39.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 328f));
-            this.tableLayoutPanel39.Controls.Add(this.lblLicence_ProductEdition, 0, 0);
+            this.tableLayoutPanel39.Controls.Add(this.lblLicence_ProductEdition, 1, 0);
             this.tableLayoutPanel39.Controls.Add(this.labelControl62, 0, 0);
             this.tableLayoutPanel39.Location = new System.Drawing.Point(23, 249);
             this.tableLayoutPanel39.Margin = new System.Windows.Forms.Padding(13, 1, 3, 1);
@@ -313,7 +313,7 @@ namespace SiteScan.Dialogs
             this.tableLayoutPanel40.ColumnCount = 2;
             this.tableLayoutPanel40.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 104f));
             this.tableLayoutPanel40.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 328f));
-            this.tableLayoutPanel40.Controls.Add(this.lblLicence_ProductVersion, 0, 0);
+            this.tableLayoutPanel40.Controls.Add(this.lblLicence_ProductVersion, 1, 0);
             this.tableLayoutPanel40.Controls.Add(this.labelControl64, 0, 0);
             this.tableLayoutPanel40.Location = new System.Drawing.Point(23, 274);
             this.tableLayoutPanel40.Margin = new System.Windows.Forms.Padding(13, 1, 3, 1);
@@ -348,7 +348,7 @@ namespace SiteScan.Dialogs
             this.tableLayoutPanel43.ColumnCount = 2;
             this.tableLayoutPanel43.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 104f));
             this.tableLayoutPanel43.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 328f));
-            this.tableLayoutPanel43.Controls.Add(this.lblLicence_ProductEditionPageLimit, 0, 0);
+            this.tableLayoutPanel43.Controls.Add(this.lblLicence_ProductEditionPageLimit, 1, 0);
             this.tableLayoutPanel43.Controls.Add(this.labelControl63, 0, 0);
             this.tableLayoutPanel43.Location = new System.Drawing.Point(23, 299);
             this.tableLayoutPanel43.Margin = new System.Windows.Forms.Padding(13, 1, 3, 1);

@@ -111,12 +111,14 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
     /// <summary>
     /// With ValidationMode.Auto, a control whose rule fails when it loses focus shows the rule's
-    /// ErrorText beside it, cleared again once its value passes.
+    /// ErrorText at it, cleared again once its value passes. The failures are shown in a tooltip, not an
+    /// ErrorProvider, whose icon window would take a cell of the control's TableLayoutPanel under Mono.
     /// </summary>
     public class DXValidationProvider : Component, ISupportInitialize
     {
-        private readonly ErrorProvider m_objErrorProvider = new ErrorProvider();
+        private readonly ToolTip m_objErrorTip = new ToolTip();
         private readonly Dictionary<Control, ValidationRuleBase> m_objRules = new Dictionary<Control, ValidationRuleBase>();
+        private readonly HashSet<Control> m_objFailedControls = new HashSet<Control>();
 
         public DXValidationProvider(IContainer container)
         {
@@ -130,7 +132,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (!m_objRules.ContainsKey(control))
             {
                 control.Validating += (s, e) => { if (ValidationMode == ValidationMode.Auto) ValidateControl(control); };
-                control.TextChanged += (s, e) => { if (!string.IsNullOrEmpty(m_objErrorProvider.GetError(control))) ValidateControl(control); };
+                control.TextChanged += (s, e) => { if (m_objFailedControls.Contains(control)) ValidateControl(control); };
             }
             m_objRules[control] = rule;
         }
@@ -139,7 +141,17 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             ValidationRuleBase objRule = m_objRules[control];
             object objValue = control is DevExpress.XtraEditors.TextEdit ? ((DevExpress.XtraEditors.TextEdit)control).EditValue : control.Text;
-            m_objErrorProvider.SetError(control, objRule.Validate(control, objValue) ? string.Empty : objRule.ErrorText);
+            if (!objRule.Validate(control, objValue))
+            {
+                m_objFailedControls.Add(control);
+                m_objErrorTip.SetToolTip(control, objRule.ErrorText);
+                m_objErrorTip.Show(objRule.ErrorText, control, 0, control.Height);
+            }
+            else if (m_objFailedControls.Remove(control))
+            {
+                m_objErrorTip.SetToolTip(control, null);
+                m_objErrorTip.Hide(control);
+            }
         }
 
         public void BeginInit() { }
@@ -147,7 +159,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) m_objErrorProvider.Dispose();
+            if (disposing) m_objErrorTip.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -176,12 +176,12 @@ namespace SiteScan.Tests
                 Assert.True(objSlider.Enabled);
 
                 SpinEdit objTimeout = Get<SpinEdit>(objDialog, "txtSettings_ResponseTimingTimeout");
-                ErrorProvider objErrors = Get<ErrorProvider>(Get<object>(objDialog, "dxValidation"), "m_objErrorProvider");
+                ToolTip objErrors = Get<ToolTip>(Get<object>(objDialog, "dxValidation"), "m_objErrorTip");
                 objTimeout.Text = string.Empty;
                 objDialog.ValidateChildren();
-                Assert.Equal("This is a required field", objErrors.GetError(objTimeout));
+                Assert.Equal("This is a required field", objErrors.GetToolTip(objTimeout));
                 objTimeout.Text = "5";
-                Assert.Equal(string.Empty, objErrors.GetError(objTimeout));
+                Assert.Equal(string.Empty, objErrors.GetToolTip(objTimeout));
             }
             using (dlgOptions objDialog = Open(new bsOptions(), true))
             {
