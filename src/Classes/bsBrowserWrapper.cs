@@ -129,8 +129,8 @@ namespace SiteScan.Classes
         #region Public Methods
 
         /// <summary>
-        /// Returns the load time in seconds, or -1 if the timeout fired. Both flags are cleared
-        /// first so the previous page's result cannot end this wait at once.
+        /// Returns the load time in seconds, or -1 if the timeout fired or the navigation failed.
+        /// Both flags are cleared first so the previous page's result cannot end this wait at once.
         /// </summary>
         public double MeasureLoadTime(string strURL)
         {
@@ -188,16 +188,19 @@ namespace SiteScan.Classes
                 catch (AccessViolationException ex)
                 { 
                     bsErrorHelper.LogError(ex);
+                    m_blnDocumentTimedOut = true;
                 }
                 catch (Exception ex)
                 {
                     bsErrorHelper.LogError(ex); 
+                    m_blnDocumentTimedOut = true;
                 }
             }
             finally
             {
-                // The stopwatch is stopped even after an exception, so the caller gets the time up
-                // to the failure.
+                // The stopwatch is stopped even after an exception. A failed navigation is
+                // reported as a timeout, as the request-based timings report a failed read, and
+                // not as a load time.
                 m_objStopWatch.Stop();
             }
         }

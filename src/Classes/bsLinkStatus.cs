@@ -40,8 +40,8 @@ namespace SiteScan.Classes
         }
         public int GetHashCode(bsLink obj)
         {
-            // Both URLs must be non-null here, or GetHashCode throws.
-            return obj.m_strRefererURL.GetHashCode() ^ obj.m_strTargetAbsoluteURL.GetHashCode();
+            // A link made without a referrer holds null there, and hashes as an empty referrer.
+            return (obj.m_strRefererURL ?? string.Empty).GetHashCode() ^ obj.m_strTargetAbsoluteURL.GetHashCode();
         }
         #endregion
     }

@@ -829,8 +829,11 @@ namespace SiteScan.Classes
                     m_strPageContent = objStreamReader.ReadToEnd();
                     blnGotContent = true;
                 }
-                catch (WebException objWebException)
+                // A connection broken while the body is read can also surface as an IOException;
+                // it is reported as a failed receive.
+                catch (Exception objException) when (objException is WebException || objException is IOException)
                 {
+                    WebException objWebException = objException as WebException ?? new WebException(objException.Message, objException, WebExceptionStatus.ReceiveFailure, null);
                     bsWebExceptionHelper.HandleException(objWebException, out m_strPageResponseHTTPStatusCode,
                                                          out m_strPageResponseHTTPStatusDescription, out dblTimeTaken,
                                                          m_objOptions.Scanning.Settings_ResponseTimingBodyLoadTimeout, false, "BODY");

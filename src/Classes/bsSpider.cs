@@ -723,9 +723,11 @@ namespace SiteScan.Classes
                             objPage.Scan(false, false, false);
                         }
 
-                        // After a redirect, the lookup is repeated with the page's URL as Scan
-                        // left it. This lets a redirect onto an already scanned page be caught as
-                        // a duplicate.
+                        // The fresh result stands over an entry that was treated as absent. After
+                        // a redirect, the lookup is repeated with the page's URL as Scan left it.
+                        // This lets a redirect onto an already scanned page be caught as a
+                        // duplicate.
+                        objExistingPage = null;
                         if (objPage.PageRedirected)
                         {
                             objExistingPage = GetScannedPage(objPage.m_strPageURL);
@@ -1498,9 +1500,10 @@ namespace SiteScan.Classes
                 return ScanTimingStatus.InProgress;
             }
 
-            // Finishing with zero pages scanned reports NotStarted rather than Completed. This
-            // also ends a wait on ScanInProgress.
-            if ( ResponseTimingComplete && (TotalTargetPagesScanned > 0))
+            // Before the start page is queued, zero pages scanned reports NotStarted. Once the scan
+            // has initialised, it completes even when no page was scanned (a start page that was
+            // disabled or failed), so the status timer and the consumers stop.
+            if ( ResponseTimingComplete && (TotalTargetPagesScanned > 0 || !m_blnScanInitialising))
             {
                 StopResponseTimingAsync();
 
@@ -1531,7 +1534,7 @@ namespace SiteScan.Classes
                 return ScanTimingStatus.InProgress;
             }
 
-            if ( LoadTimingComplete && (TotalTargetPagesScanned > 0))
+            if ( LoadTimingComplete && (TotalTargetPagesScanned > 0 || !m_blnScanInitialising))
             {
 
                 StopLoadTimingAsync();

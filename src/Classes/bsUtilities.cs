@@ -165,7 +165,7 @@ namespace SiteScan.Classes
                 FileName = strDefaultFileName,
                 OverwritePrompt = true
             };
-            objSaveFileDialog.Title = (!string.IsNullOrEmpty(strDialogCaption) ? "Export Results" : "Save Results");
+            objSaveFileDialog.Title = (!string.IsNullOrEmpty(strDialogCaption) ? strDialogCaption : "Save Results");
             DialogResult objResult = objSaveFileDialog.ShowDialog();
             switch (objResult)
             {
@@ -211,7 +211,7 @@ namespace SiteScan.Classes
                 FileName = strDefaultFileName,
                 OverwritePrompt = true
             };
-            objSaveFileDialog.Title = (!string.IsNullOrEmpty(strDialogCaption) ? "Export Results" : "Save Results");
+            objSaveFileDialog.Title = (!string.IsNullOrEmpty(strDialogCaption) ? strDialogCaption : "Save Results");
             DialogResult objResult = objSaveFileDialog.ShowDialog();
             switch (objResult)
             {
@@ -587,6 +587,10 @@ namespace SiteScan.Classes
             try
             {
                 HttpWebRequest objWebRequest = GetHTTPRequestObject(objOptions, strPageURL);
+                if (objWebRequest == null)
+                {
+                    return strContentType;
+                }
 
                 // http://msdn.microsoft.com/en-us/library/system.net.httpwebresponse.aspx
                 using (var objHttpWebResponse = (HttpWebResponse)objWebRequest.GetResponse())
@@ -610,7 +614,7 @@ namespace SiteScan.Classes
 
             if ((uriResult == null) && !string.IsNullOrEmpty(strPageContent))
             {
-                uriResult = GetBaseURIFromBaseTag(strPageContent);
+                uriResult = GetBaseURIFromBaseTag(strPageContent, strPageURL);
             }
 
             if (uriResult == null)
@@ -660,7 +664,7 @@ namespace SiteScan.Classes
             return uriResult;
         }
 
-        private static Uri GetBaseURIFromBaseTag(string strPageContent)
+        private static Uri GetBaseURIFromBaseTag(string strPageContent, string strPageURL)
         {
             Uri uriResult = null;
             if (string.IsNullOrEmpty(strPageContent))
@@ -672,7 +676,8 @@ namespace SiteScan.Classes
 
             if (rgxBaseMatch.Success)
             {
-                uriResult = new Uri(rgxBaseMatch.Groups["url"].ToString());
+                // A relative base address is resolved against the page's own URL.
+                uriResult = new Uri(new Uri(strPageURL), rgxBaseMatch.Groups["url"].ToString());
             }
 
             return uriResult;
@@ -1138,6 +1143,11 @@ namespace SiteScan.Classes
             try
             {
                 HttpWebRequest objWebRequest = GetHTTPRequestObject(objOptions, strURL, intMinTimeOut: intMinTimeOut);
+                if (objWebRequest == null)
+                {
+                    o_strTrueURL = strURL;
+                    return false;
+                }
 
                 // http://msdn.microsoft.com/en-us/library/system.net.httpwebresponse.aspx
                 using (HttpWebResponse objHttpWebResponse = (HttpWebResponse)objWebRequest.GetResponse())
@@ -1175,7 +1185,7 @@ namespace SiteScan.Classes
 
                 if (objHtmlNode != null)
                 {
-                    strPageTitle = HttpUtility.HtmlDecode(objHtmlNode.InnerText);
+                    strPageTitle = objHtmlNode.InnerText;
                     strPageTitle = m_rgxTitleClean01.Replace(strPageTitle, string.Empty);
                     strPageTitle = m_rgxTitleClean02.Replace(strPageTitle, " "); // Spaces are generally an issue in titles where multiple spaces are used between words.
                     strPageTitle = strPageTitle.Trim();
@@ -1297,6 +1307,7 @@ namespace SiteScan.Classes
                 }
 
                 objRegistryKey.SetValue(DWORD_FOR_ACTIVE_SCRIPTING, DWORD_VALUE_FOR_DISABLED, RegistryValueKind.DWord);
+                objRegistryKey.Close();
             }
             catch (Exception ex)
             {
@@ -1319,6 +1330,7 @@ namespace SiteScan.Classes
                 }
 
                 objRegistryKey.SetValue(DWORD_FOR_ACTIVE_SCRIPTING, DWORD_VALUE_FOR_ENABLED, RegistryValueKind.DWord);
+                objRegistryKey.Close();
             }
             catch (Exception ex)
             {
@@ -1338,6 +1350,7 @@ namespace SiteScan.Classes
             }
 
             object objValue = objRegistryKey.GetValue(DWORD_FOR_ACTIVE_SCRIPTING);
+            objRegistryKey.Close();
             if (objValue != null)
             {
                 strJavaScriptStatus = objValue.ToString();
@@ -1890,7 +1903,7 @@ namespace SiteScan.Classes
         private static Regex m_rgxDescriptionCheck = new Regex("<head>(.*?)<\\/head>", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Singleline);
         private static Regex m_rgxTitleClean01 = new Regex(@"[\t\r\n]|[\n]{2}", RegexOptions.Compiled | RegexOptions.IgnoreCase);
         private static Regex m_rgxTitleClean02 = new Regex(@" {2,}", RegexOptions.Compiled | RegexOptions.IgnoreCase);
-        private static Regex m_rgxBaseExtractor = new Regex(@"<base\s*=\s*(?:(?:\""(?<url>[^\""]*)\"")|(?<url>[^\s]* ))", RegexOptions.Compiled | RegexOptions.IgnoreCase);
+        private static Regex m_rgxBaseExtractor = new Regex(@"<base\s[^>]*?href\s*=\s*(?:(?:\""(?<url>[^\""]*)\"")|(?<url>[^\s]* ))", RegexOptions.Compiled | RegexOptions.IgnoreCase);
         #endregion Private Fields
     }
 }

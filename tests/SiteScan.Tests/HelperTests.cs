@@ -1,5 +1,8 @@
+using System.Linq;
 using System.Net;
+using System.Threading;
 using SiteScan.Classes;
+using SiteScan.Classes.Helpers;
 using Xunit;
 
 namespace SiteScan.Tests
@@ -35,6 +38,37 @@ namespace SiteScan.Tests
             Assert.Equal("Error", bsUtilities.FormatToTwoDecimals(dblTime));
             bsWebExceptionHelper.HandleCustomException(bsWebExceptionHelper.CustomErrorCodes.LinkGeneratedSystemException, out strCode, out strDescription, out dblTime);
             Assert.Equal("Error", bsUtilities.FormatToTwoDecimals(dblTime));
+        }
+
+        [Fact]
+        public void UrlHelpers_AnswerNoForAnAddressThatIsNotAURL()
+        {
+            string strTrueURL, strDescription;
+
+            Assert.Null(bsUtilities.GetURLContentType(new bsOptions(), "not a url"));
+            Assert.False(bsUtilities.IsURLConnectable("not a url", new bsOptions(), out strTrueURL, out strDescription));
+            Assert.Equal("not a url", strTrueURL);
+        }
+
+        [Fact]
+        public void LinkComparer_TakesLinksMadeWithoutAReferrer()
+        {
+            bsLink[] a_objLinks = { new bsLink("http://127.0.0.1/a.html"), new bsLink("http://127.0.0.1/a.html"), new bsLink("http://127.0.0.1/b.html") };
+
+            Assert.Equal(2, a_objLinks.Distinct(new bsLinkDistinctComparer()).Count());
+        }
+
+        [Fact]
+        public void AverageTracker_StoresNoRateOnTheTickThatStartsAWindow()
+        {
+            bsAverageTracker objTracker = new bsAverageTracker();
+
+            objTracker.Tick();
+            Assert.Equal(0, objTracker.Throughput());
+
+            Thread.Sleep(100);
+            objTracker.Tick();
+            Assert.InRange(objTracker.Throughput(), 1, 20);
         }
 
         [Theory]

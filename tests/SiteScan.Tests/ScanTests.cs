@@ -19,7 +19,9 @@ namespace SiteScan.Tests
                                            "<link rel=\"stylesheet\" href=\"/style.css\"><script src=\"/app.js\"></script></head><body>" +
                                            "<a href=\"about.html\">About</a> <a href=\"missing.html\">Broken</a> <img src=\"logo.png\" alt=\"Logo\">" +
                                            "<a href=\"http://127.0.0.1:1/gone\">Gone</a></body></html>")
-                       .AddPage("/about.html", "About Us", "index.html")
+                       .Add("/about.html", "<html><head><base href=\"" + objSite.Url("/sub/") + "\"><title>About Us</title></head><body>" +
+                                           "<a href=\"/index.html\">Home</a> <a href=\"team.html\">Team</a></body></html>")
+                       .AddPage("/sub/team.html", "Team")
                        .AddPage("/refreshed.html", "Refreshed")
                        .Add("/style.css", "body {}", "text/css")
                        .Add("/app.js", "var a;", "text/javascript")
@@ -31,13 +33,13 @@ namespace SiteScan.Tests
                 Assert.Matches(@"^1\t200\t\d+\.\d\d\t\d+\.\d\d\ttext/html\tHome Page\t", TestScan.Line(strOutput, objSite.Url("/index.html")));
                 Assert.Contains("\t200\t", TestScan.Line(strOutput, objSite.Url("/about.html")));
                 Assert.Contains("\tAbout Us\t", TestScan.Line(strOutput, objSite.Url("/about.html")));
-                foreach (string strPath in new[] { "/refreshed.html", "/style.css", "/app.js", "/logo.png" })
+                foreach (string strPath in new[] { "/refreshed.html", "/style.css", "/app.js", "/logo.png", "/sub/team.html" })
                 {
                     Assert.Contains("\t200\t", TestScan.Line(strOutput, objSite.Url(strPath)));
                 }
                 Assert.Matches(@"\tNotFound\tError\tError\t.*404 - Not Found", TestScan.Line(strOutput, objSite.Url("/missing.html")));
                 Assert.Matches(@"\tConnectFailure\tError\tError\t.*ConnectFailure", TestScan.Line(strOutput, "http://127.0.0.1:1/gone"));
-                Assert.EndsWith("Pages scanned: 8, skipped: 1, source pages added: 2", strOutput.TrimEnd());
+                Assert.EndsWith("Pages scanned: 9, skipped: 1, source pages added: 2", strOutput.TrimEnd());
             }
         }
 
@@ -104,6 +106,27 @@ namespace SiteScan.Tests
 
                 Assert.Equal(intExpectedScans, TestScan.ScannedCount(objSite.Url("/shared.html")));
                 Assert.Equal(blnUniquePagesOnly, TestScan.Spider.TotalTargetPagesSkipped > 0);
+            }
+        }
+
+        [Fact]
+        public void DuplicatePageCopy_ScansAgainAPageWhoseEarlierRequestTimedOut()
+        {
+            using (TestSite objSite = new TestSite())
+            {
+                // Addresses are matched without regard to case, so /SLOW.html finds the timed-out
+                // entry of /slow.html; b.html links it only after that request has timed out.
+                objSite.AddPage("/index.html", "Home", "slow.html", "a.html")
+                       .Add("/slow.html", "<html><head><title>Slow</title></head></html>", intDelay: 6000)
+                       .Add("/a.html", "<html><body><a href=\"b.html\">B</a></body></html>", intDelay: 1000)
+                       .Add("/b.html", "<html><body><a href=\"SLOW.html\">Slow</a></body></html>", intDelay: 1000)
+                       .AddPage("/SLOW.html", "Slow twin");
+                TestScan.Reset(s => { s.Settings_UniquePagesOnly = false; s.Settings_ResponseTimingTimeout = 1500; });
+
+                string strOutput = TestScan.Run(objSite.Url("/index.html"));
+
+                Assert.Contains("\tTimeout\t", TestScan.Line(strOutput, objSite.Url("/slow.html")));
+                Assert.Contains("\t200\t", TestScan.Line(strOutput, objSite.Url("/SLOW.html")));
             }
         }
 

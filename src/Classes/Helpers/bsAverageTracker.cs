@@ -51,9 +51,10 @@ namespace SiteScan.Classes.Helpers
                     m_intSampleCounter += 1;
                 }
 
-                // The rate updates once a tenth of the window has been seen. With a size of 100,
-                // nothing is stored before the tenth tick; 50 ticks in 2.5 s then gives 20.
-                if (m_intSampleCounter >= (m_intSampleSize / 10))
+                // The rate updates once a tenth of the window has been seen, and never on the tick
+                // that restarted the stopwatch. With a size of 100, nothing is stored before the
+                // tenth tick; 50 ticks in 2.5 s then gives 20.
+                if (m_intSampleCounter > 1 && m_intSampleCounter >= (m_intSampleSize / 10))
                 {
                     // The cast truncates, so 19.9 ticks per second reads as 19.
                     m_intLastAverageSample = (int)(m_intSampleCounter / m_objStopWatch.Elapsed.TotalSeconds);
