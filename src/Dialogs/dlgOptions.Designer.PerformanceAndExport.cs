@@ -20,7 +20,7 @@ namespace SiteScan.Dialogs {
     /// </summary>
     internal partial class dlgOptions: DevExpress.XtraEditors.XtraForm {
         
-        private void InitializeComponentPart4() {
+        private void InitializePerformanceAndExport() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgOptions));
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem1 = new DevExpress.Utils.ToolTipTitleItem();

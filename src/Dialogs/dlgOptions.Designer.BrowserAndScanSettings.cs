@@ -12,7 +12,7 @@ namespace SiteScan.Dialogs
         /// <summary>
         /// Timeouts accept 1 to 600 seconds; page and link limits treat 0 as unlimited.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeBrowserAndScanSettings()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgOptions));
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();

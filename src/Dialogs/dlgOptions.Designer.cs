@@ -3,21 +3,21 @@ namespace SiteScan.Dialogs
     partial class dlgOptions
     {
         /// <summary>
-        /// Builds the dialog: the designer code is split into five parts, run in order.
+        /// Builds the dialog: the designer code is split by page, in parts run in order.
         /// </summary>
         private void InitializeComponent()
         {
-            InitializeComponentPart1();
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeFrameAndGeneralPage();
+            InitializeBrowserAndScanSettings();
+            InitializeScanScope();
+            InitializePerformanceAndExport();
+            InitializeLicensingPage();
         }
 
         /// <summary>
         /// Creates every control, then sets up the bottom strip, the group buttons and the General page up to the pop-up row.
         /// </summary>
-        private void InitializeComponentPart1()
+        private void InitializeFrameAndGeneralPage()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgOptions));
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();

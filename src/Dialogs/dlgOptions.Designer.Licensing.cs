@@ -2,7 +2,7 @@ namespace SiteScan.Dialogs
 {
     partial class dlgOptions
     {
-        private void InitializeComponentPart5()
+        private void InitializeLicensingPage()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgOptions));
             this.defaultToolTipController1.SetAllowHtmlText(this.tableLayoutPanel32, DevExpress.Utils.DefaultBoolean.Default);

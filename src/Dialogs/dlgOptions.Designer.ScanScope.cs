@@ -5,7 +5,7 @@ namespace SiteScan.Dialogs
         /// <summary>
         /// Sets up the Scanning page from the maximum redirections row to the response time row. Resource utilization accepts 1 to 100.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeScanScope()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgOptions));
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule1 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
