@@ -25,10 +25,7 @@ namespace SiteScan.Classes
         public bool m_blnTargetRelativeURLValidated = false;    // If we have validated the relativeness of this link
         public bool m_blnTargetRelativeURLNavigable = false;    // If we can navigate to this link
         public bool m_blnLinkStatusObtained = false;            // If we have obtained status information for this link
-        /// <summary>
-        /// Holds a LinkType value, not a bool.
-        /// </summary>
-        public LinkType m_blnLinkType;
+        public LinkType m_objLinkType;
         public string m_strTargetAbsoluteURL = String.Empty;
         public string m_strTargetAbsoluteURLStripped = String.Empty;
         public string m_strTargetRelativeURL = String.Empty;    // "/mypage.html"

@@ -64,8 +64,8 @@ namespace SiteScan.Classes
         public bool m_blnPageFullLoadTimingSkipped;
         public string m_strPageFullLoadFeedback = string.Empty;
 
-        public List<bsLink> ma_strLinks = new List<bsLink>();
-        public List<bsImage> ma_strImages = new List<bsImage>();
+        public List<bsLink> ma_objLinks = new List<bsLink>();
+        public List<bsImage> ma_objImages = new List<bsImage>();
 
         public bool m_blnPageScanned;
         public bool m_blnPageURLValidated = true;
@@ -1065,9 +1065,9 @@ namespace SiteScan.Classes
                 return;
             }
 
-            // The lock on ma_strLinks covers the duplicate check and the Add together, so both
+            // The lock on ma_objLinks covers the duplicate check and the Add together, so both
             // happen under one lock on the list.
-            lock (ma_strLinks)
+            lock (ma_objLinks)
             {
                 foreach (HtmlNode objHTMLNode in objHTMLNodes)
                 {
@@ -1147,7 +1147,7 @@ namespace SiteScan.Classes
                         // Duplicates are detected by absolute URL through
                         // bsUtilities.StringEquals. Only the first occurrence keeps its link type
                         // and link text.
-                        if (ma_strLinks.Exists(r => bsUtilities.StringEquals(r.m_strTargetAbsoluteURL, objLink.m_strTargetAbsoluteURL)))
+                        if (ma_objLinks.Exists(r => bsUtilities.StringEquals(r.m_strTargetAbsoluteURL, objLink.m_strTargetAbsoluteURL)))
                         {
                             continue;
                         }
@@ -1159,16 +1159,16 @@ namespace SiteScan.Classes
                         // A mailto link is classed as Email whatever element it came from.
                         if (objLink.m_strTargetRelativeURLScheme == "mailto")
                         {
-                            objLink.m_blnLinkType = bsLink.LinkType.Email;
+                            objLink.m_objLinkType = bsLink.LinkType.Email;
                         }
                         else
                         {
-                            objLink.m_blnLinkType = objLinkExtractionType;
+                            objLink.m_objLinkType = objLinkExtractionType;
                         }
 
                         try
                         {
-                            ma_strLinks.Add(objLink);
+                            ma_objLinks.Add(objLink);
                         }
                         catch
                         {
@@ -1210,14 +1210,14 @@ namespace SiteScan.Classes
                     bsUtilities.FormatURLFullyQualified(m_uriPageBaseURI, strSource, out strTargetAbsoluteURL);
 
                     bsImage objImage = (new bsImage(strTargetAbsoluteURL, strSource, strAlternateText));
-                    // List.Contains uses bsImage equality, and the second check below also removes
-                    // images with the same raw src. Two different src strings that resolve to one
-                    // absolute URL can both be kept.
-                    if (ma_strImages.Contains(objImage))
+                    // bsImage keeps the absolute URL as its source. List.Contains compares
+                    // references, so it is the second check that drops an image whose absolute URL
+                    // is already listed.
+                    if (ma_objImages.Contains(objImage))
                         continue;
-                    if (ma_strImages.Exists(r => r.m_strSource == objImage.m_strSource))
+                    if (ma_objImages.Exists(r => r.m_strSource == objImage.m_strSource))
                         continue;
-                    ma_strImages.Add(objImage);
+                    ma_objImages.Add(objImage);
 
                 }
                 catch

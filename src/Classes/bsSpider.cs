@@ -949,11 +949,11 @@ namespace SiteScan.Classes
 
                 // The link list is locked for the whole loop, so any other code that locks the
                 // same list cannot change it while it is being read.
-                Monitor.Enter(objPage.ma_strLinks, ref blnLocked);
+                Monitor.Enter(objPage.ma_objLinks, ref blnLocked);
 
                 try
                 {
-                    foreach (bsLink link in objPage.ma_strLinks)
+                    foreach (bsLink link in objPage.ma_objLinks)
                     {
                         try
                         {
@@ -987,7 +987,7 @@ namespace SiteScan.Classes
                 {
                     if (blnLocked)
                     {
-                        Monitor.Exit(objPage.ma_strLinks);
+                        Monitor.Exit(objPage.ma_objLinks);
                     }
                 }
             }

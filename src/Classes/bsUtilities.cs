@@ -156,7 +156,7 @@ namespace SiteScan.Classes
             return blnFileReturn;
         }
 
-        #region Images
+        #region File Dialogs
 
         public static string GetExportAsFilePath(string strFileTypeFilter, string strDefaultFileName = null, string strDialogCaption = null)
         {
@@ -1186,8 +1186,8 @@ namespace SiteScan.Classes
                 if (objHtmlNode != null)
                 {
                     strPageTitle = objHtmlNode.InnerText;
-                    strPageTitle = m_rgxTitleClean01.Replace(strPageTitle, string.Empty);
-                    strPageTitle = m_rgxTitleClean02.Replace(strPageTitle, " "); // Spaces are generally an issue in titles where multiple spaces are used between words.
+                    strPageTitle = m_rgxTitleLineBreaks.Replace(strPageTitle, string.Empty);
+                    strPageTitle = m_rgxTitleSpaces.Replace(strPageTitle, " "); // Spaces are generally an issue in titles where multiple spaces are used between words.
                     strPageTitle = strPageTitle.Trim();
                     strPageTitle = HttpUtility.HtmlDecode(strPageTitle);
                 }
@@ -1240,8 +1240,8 @@ namespace SiteScan.Classes
 
                 if (!string.IsNullOrEmpty(strPageTitle))
                 {
-                    strPageTitle = m_rgxTitleClean01.Replace(strPageTitle, string.Empty);
-                    strPageTitle = m_rgxTitleClean02.Replace(strPageTitle, " "); // Spaces are generally an issue in titles where multiple spaces are used between words.
+                    strPageTitle = m_rgxTitleLineBreaks.Replace(strPageTitle, string.Empty);
+                    strPageTitle = m_rgxTitleSpaces.Replace(strPageTitle, " "); // Spaces are generally an issue in titles where multiple spaces are used between words.
                     strPageTitle = strPageTitle.Trim();
                     strPageTitle = HttpUtility.HtmlDecode(strPageTitle);
                 }
@@ -1901,8 +1901,8 @@ namespace SiteScan.Classes
 
         private static Regex m_rgxTitleCheck = new Regex("<title\\s*\\S*>\\s*(.+?)\\s*</title>", RegexOptions.Compiled | RegexOptions.IgnoreCase);
         private static Regex m_rgxDescriptionCheck = new Regex("<head>(.*?)<\\/head>", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Singleline);
-        private static Regex m_rgxTitleClean01 = new Regex(@"[\t\r\n]|[\n]{2}", RegexOptions.Compiled | RegexOptions.IgnoreCase);
-        private static Regex m_rgxTitleClean02 = new Regex(@" {2,}", RegexOptions.Compiled | RegexOptions.IgnoreCase);
+        private static Regex m_rgxTitleLineBreaks = new Regex(@"[\t\r\n]|[\n]{2}", RegexOptions.Compiled | RegexOptions.IgnoreCase);
+        private static Regex m_rgxTitleSpaces = new Regex(@" {2,}", RegexOptions.Compiled | RegexOptions.IgnoreCase);
         private static Regex m_rgxBaseExtractor = new Regex(@"<base\s[^>]*?href\s*=\s*(?:(?:\""(?<url>[^\""]*)\"")|(?<url>[^\s]* ))", RegexOptions.Compiled | RegexOptions.IgnoreCase);
         #endregion Private Fields
     }

@@ -245,11 +245,11 @@ namespace SiteScan.Dialogs
         /// The group argument picks the page shown on open. blnScanInProgress locks the scan-time
         /// settings for the dialog's life.
         /// </summary>
-        public dlgOptions(ref bsOptions r_objEdmsOptions, bool blnScanInProgress, bsUtilities.OptionsGroup objDefaultOptionGroup = bsUtilities.OptionsGroup.General)
+        public dlgOptions(ref bsOptions r_objOptions, bool blnScanInProgress, bsUtilities.OptionsGroup objDefaultOptionGroup = bsUtilities.OptionsGroup.General)
         {
             InitializeComponent();
 
-            mr_objOptions = r_objEdmsOptions;
+            mr_objOptions = r_objOptions;
             m_blnScanInProgress = blnScanInProgress;
             m_objDefaultOptionsGroup = objDefaultOptionGroup;
             //

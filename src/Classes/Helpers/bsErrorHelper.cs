@@ -15,7 +15,7 @@ namespace SiteScan.Classes.Helpers
         /// Lock object that serialises writers so concurrent LogError calls do not interleave or
         /// collide on the file.
         /// </summary>
-        private static readonly object _LogFile = new Object();
+        private static readonly object m_objLogFileLocker = new Object();
 
         #region @ Enums
         public enum ErrorLevel
@@ -88,7 +88,7 @@ namespace SiteScan.Classes.Helpers
         {
             try
             {
-                lock (_LogFile)
+                lock (m_objLogFileLocker)
                 {
                     string sTempEntry = DateTime.Now.ToString(CultureInfo.InvariantCulture) + "," + ex.Message + "," + ex.StackTrace;
                     string sPath = bsUtilities.GetApplicationDataPath() + @"\errorlog.txt";
