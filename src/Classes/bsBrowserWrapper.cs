@@ -8,7 +8,7 @@ namespace SiteScan.Classes
 {
     /// <summary>
     /// A browser control that times a single page load. The timeout comes from the scanning
-    /// options, and a page that times out is reported as -1 instead of a time.
+    /// options, and a page that times out is reported as TimedOut instead of a time.
     /// </summary>
     class bsBrowserWrapper : WebBrowser
     {
@@ -129,7 +129,7 @@ namespace SiteScan.Classes
         #region Public Methods
 
         /// <summary>
-        /// Returns the load time in seconds, or -1 if the timeout fired or the navigation failed.
+        /// Returns the load time in seconds, or TimedOut if the timeout fired or the navigation failed.
         /// Both flags are cleared first so the previous page's result cannot end this wait at once.
         /// </summary>
         public double MeasureLoadTime(string strURL)
@@ -147,7 +147,7 @@ namespace SiteScan.Classes
             }
             else
             {
-                dblElapsedTime = -1;
+                dblElapsedTime = (double)bsUtilities.TimingStatus.TimedOut;
             }
 
             return dblElapsedTime;

@@ -20,7 +20,7 @@ namespace SiteScan.Classes
         public string m_strLink5URL;
         public string m_strLinkHTTPStatusCode;
         public long m_lngLinkContentLength;
-        public double m_dblLinkBodyLoadTime = -4;
+        public double m_dblLinkBodyLoadTime = (double)bsUtilities.TimingStatus.Blank;
         #endregion
     }
 

@@ -50,9 +50,9 @@ namespace SiteScan.Classes
 
         public string m_strPageResponseHTTPStatusCode = string.Empty;
         public string m_strPageResponseHTTPStatusDescription = string.Empty;
-        public double m_dblPageResponseTime = -4.0F;
-        public double m_dblPageBodyLoadTime = -4.0F;
-        public double m_dblPageFullLoadTime = -4.0F;
+        public double m_dblPageResponseTime = (double)bsUtilities.TimingStatus.Blank;
+        public double m_dblPageBodyLoadTime = (double)bsUtilities.TimingStatus.Blank;
+        public double m_dblPageFullLoadTime = (double)bsUtilities.TimingStatus.Blank;
 
         public bool m_blnPageWithinResponseTimingDepth;
         public bool m_blnPageWithinResponseTimingFileExtensions = true;
@@ -635,16 +635,16 @@ namespace SiteScan.Classes
                     bsWebExceptionHelper.HandleException(objWebException, out m_strPageResponseHTTPStatusCode,
                                                          out m_strPageResponseHTTPStatusDescription, out dblTimeTaken, 
                                                          m_objOptions.Scanning.Settings_ResponseTimingTimeout, false, null);
-                    // The response time is overwritten only while it still holds its initial value
-                    // of -4.0, so a time already recorded for this page survives a failed request.
-                    if (m_dblPageResponseTime == -4.0F)
+                    // The response time is overwritten only while it still holds its initial Blank
+                    // value, so a time already recorded for this page survives a failed request.
+                    if (m_dblPageResponseTime == (double)bsUtilities.TimingStatus.Blank)
                     {
                         m_dblPageResponseTime = dblTimeTaken;
                     }
                     // The body load time is filled in here too, because no body will be read when
                     // no response arrived. Later code reports this failure time in place of a real
                     // body measurement.
-                    if (m_dblPageBodyLoadTime == -4.0F)
+                    if (m_dblPageBodyLoadTime == (double)bsUtilities.TimingStatus.Blank)
                     {
                         m_dblPageBodyLoadTime = dblTimeTaken;
                     }
@@ -758,10 +758,10 @@ namespace SiteScan.Classes
             m_blnPageContentTypeIsBrowseable = bsUtilities.IsContentTypeInAllowedContentTypes(m_strPageContentType,
                                                                                                m_objOptions.Scanning.Private_BrowseableContentTypes_List);
             // For a non-browseable type the body is never downloaded. The body load time is set to
-            // -2.0, and the response is closed before any stream is read.
+            // Skipped, and the response is closed before any stream is read.
             if (!m_blnPageContentTypeIsBrowseable)
             {
-                m_dblPageBodyLoadTime = -2.0F;
+                m_dblPageBodyLoadTime = (double)bsUtilities.TimingStatus.Skipped;
                 if (objHTTPWebResponse != null) objHTTPWebResponse.Close();
                 if (objHTTPWebRequest != null) objHTTPWebRequest.Abort();
 
@@ -839,7 +839,7 @@ namespace SiteScan.Classes
                                                          m_objOptions.Scanning.Settings_ResponseTimingBodyLoadTimeout, false, "BODY");
                     // A body read failure overwrites the status code and description with the
                     // exception details, even though a response had been received.
-                    if (m_dblPageBodyLoadTime == -4.0F)
+                    if (m_dblPageBodyLoadTime == (double)bsUtilities.TimingStatus.Blank)
                     {
                         m_dblPageBodyLoadTime = dblTimeTaken;
                     }
@@ -914,9 +914,9 @@ namespace SiteScan.Classes
                         {
                             objStopWatch.Stop();
                             m_dblPageResponseTime = objStopWatch.Elapsed.TotalSeconds;
-                            // For files with response timing on, the body load time is set to -2
+                            // For files with response timing on, the body load time is set to Skipped
                             // straight away, because no separate body read takes place.
-                            m_dblPageBodyLoadTime = -2;
+                            m_dblPageBodyLoadTime = (double)bsUtilities.TimingStatus.Skipped;
                         }
                         m_strPageResponseHTTPStatusCode = "OK";
                         m_strPageResponseHTTPStatusDescription = "OK";
@@ -932,14 +932,14 @@ namespace SiteScan.Classes
                     bsWebExceptionHelper.HandleException(objWebException, out m_strPageResponseHTTPStatusCode,
                                                          out m_strPageResponseHTTPStatusDescription, out dblTimeTaken,
                                                          m_objOptions.Scanning.Settings_ResponseTimingBodyLoadTimeout, false, null);
-                    if (m_dblPageResponseTime == -4.0F)
+                    if (m_dblPageResponseTime == (double)bsUtilities.TimingStatus.Blank)
                     {
                         m_dblPageResponseTime = dblTimeTaken;
                     }
 
-                    if (m_dblPageBodyLoadTime == -4.0F)
+                    if (m_dblPageBodyLoadTime == (double)bsUtilities.TimingStatus.Blank)
                     {
-                        m_dblPageBodyLoadTime = -2.0F;
+                        m_dblPageBodyLoadTime = (double)bsUtilities.TimingStatus.Skipped;
                     }
                 }
             }
@@ -1327,7 +1327,7 @@ namespace SiteScan.Classes
             Stopwatch objStopWatch = new Stopwatch();
 
             m_blnPageFullLoadTimeComplete = false;
-            m_dblPageFullLoadTime = -4.0f;
+            m_dblPageFullLoadTime = (double)bsUtilities.TimingStatus.Blank;
 
             HttpWebRequest objHTTPWebRequest = bsUtilities.GetHTTPRequestObject(m_objOptions, m_strPageURL, m_strPageRefererURL, -1, null);
             try
@@ -1412,7 +1412,7 @@ namespace SiteScan.Classes
             Stopwatch objStopWatch = new Stopwatch();
 
             m_blnPageFullLoadTimeComplete = false;
-            m_dblPageFullLoadTime = -4.0F;
+            m_dblPageFullLoadTime = (double)bsUtilities.TimingStatus.Blank;
 
             FileWebRequest objFileWebRequest = bsUtilities.GetFILERequestObject(m_objOptions, m_strPageURL);
             try
@@ -1481,9 +1481,9 @@ namespace SiteScan.Classes
                 try
                 {
                     m_dblPageFullLoadTime = objBrowserWrapper.MeasureLoadTime(m_strPageURL);
-                    // A return value of -1.0 from the wrapper is treated as a timeout and routed
+                    // A TimedOut return value from the wrapper is treated as a timeout and routed
                     // through the same WebException handling as the request-based timings.
-                    if (m_dblPageFullLoadTime == -1.0F)
+                    if (m_dblPageFullLoadTime == (double)bsUtilities.TimingStatus.TimedOut)
                     {
                         throw new WebException(string.Empty, WebExceptionStatus.Timeout);
                     }

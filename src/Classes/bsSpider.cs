@@ -708,9 +708,9 @@ namespace SiteScan.Classes
                 {
                     // Check and Disable duplicate pages
                     bsPage objExistingPage = GetScannedPage(objPage.m_strPageURL);
-                    // An existing entry whose response time is still -1 is treated as absent, so
+                    // An existing entry whose response time is still TimedOut is treated as absent, so
                     // the page is scanned again instead of being copied.
-                    if ((objExistingPage == null) || (objExistingPage.m_dblPageResponseTime == -1))
+                    if ((objExistingPage == null) || (objExistingPage.m_dblPageResponseTime == (double)bsUtilities.TimingStatus.TimedOut))
                     {
                         // Once the source page limit is hit, pages are still timed but their links
                         // are not collected. Load time is also no longer skipped during this scan.
@@ -1612,8 +1612,8 @@ namespace SiteScan.Classes
             // CompleteAdding.
             ma_objScannedPages_Feed = new BlockingCollection<bsPage>(new ConcurrentQueue<bsPage>());
 
-            // A priority of 0 leaves the pending feed unbounded.
-            if (m_objOptions.Scanning.Settings_ResponseTimingPriority == 0)
+            // Spidering priority leaves the pending feed unbounded.
+            if (m_objOptions.Scanning.Settings_ResponseTimingPriority == bsOptions.OptionsScanningPriority.Spidering)
             {
                 ma_objPendingPages_Feed = new BlockingCollection<bsPage>(new ConcurrentQueue<bsPage>());
             }
@@ -1649,9 +1649,9 @@ namespace SiteScan.Classes
             {
                 s.m_blnPageScanned = false;
                 s.m_blnPageFullLoadTimeComplete = false;
-                s.m_dblPageResponseTime = -4d;
-                s.m_dblPageBodyLoadTime = -4d;
-                s.m_dblPageFullLoadTime = -4d;
+                s.m_dblPageResponseTime = (double)bsUtilities.TimingStatus.Blank;
+                s.m_dblPageBodyLoadTime = (double)bsUtilities.TimingStatus.Blank;
+                s.m_dblPageFullLoadTime = (double)bsUtilities.TimingStatus.Blank;
                 s.m_strPageFullLoadFeedback = String.Empty;
                 s.m_strPageResponseHTTPStatusCode = String.Empty;
                 s.m_strPageResponseHTTPStatusDescription = String.Empty;

@@ -1429,7 +1429,7 @@ namespace SiteScan.Classes
 
                     if (objSubKeyValue != null)
                     {
-                        int intIeEmulationValue = 7000;
+                        int intIeEmulationValue = (int)BrowserEmulation.IE7;
                         Int32.TryParse(objSubKeyValue.ToString(), out intIeEmulationValue);
                         objBrowserVersion = (BrowserEmulation)intIeEmulationValue;
                     }
