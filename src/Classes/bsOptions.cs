@@ -257,7 +257,7 @@ namespace SiteScan.Classes
         public bsOptionsGeneral()
         {
             // Get System Configuration and Settings 
-            m_Browser_JavaScriptDisabled = (bool?)(!bsUtilities.GetJavaScriptEnabled());
+            m_Browser_JavaScriptDisabled = !bsUtilities.GetJavaScriptEnabled();
             m_Browser_EmulationVersion = bsUtilities.GetIEVersion();
             m_Browser_BlockPopups = true;
             m_Browser_LoadTimeout = 15000;

@@ -1209,7 +1209,7 @@ namespace SiteScan.Classes
                     // still recorded with whatever absolute URL is returned.
                     bsUtilities.FormatURLFullyQualified(m_uriPageBaseURI, strSource, out strTargetAbsoluteURL);
 
-                    bsImage objImage = (new bsImage(strTargetAbsoluteURL, strSource, strAlternateText));
+                    bsImage objImage = new bsImage(strTargetAbsoluteURL, strSource, strAlternateText);
                     // bsImage keeps the absolute URL as its source. List.Contains compares
                     // references, so it is the second check that drops an image whose absolute URL
                     // is already listed.

@@ -1235,7 +1235,7 @@ namespace SiteScan.Classes
                 Match rgxMatch = m_rgxTitleCheck.Match(strPageContent);
                 if (rgxMatch.Success)
                 {
-                    strPageTitle = rgxMatch.Groups[1].Value.ToString();
+                    strPageTitle = rgxMatch.Groups[1].Value;
                 }
 
                 if (!string.IsNullOrEmpty(strPageTitle))
@@ -1268,7 +1268,7 @@ namespace SiteScan.Classes
                 Match rgxMatch = m_rgxDescriptionCheck.Match(strPageContent);
                 if (rgxMatch.Success)
                 {
-                    strMetaHead = rgxMatch.Groups[1].Value.ToString();
+                    strMetaHead = rgxMatch.Groups[1].Value;
 
                     HtmlDocument objDoc = new HtmlDocument();
                     objDoc.LoadHtml(strMetaHead);

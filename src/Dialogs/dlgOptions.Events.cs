@@ -38,7 +38,7 @@ namespace SiteScan.Dialogs
 
 		private void trkSettings_MaxResourceUtilization_EditValueChanged( object sender, EventArgs e )
 			{
-			txtSettings_ResponseTimingMaxResourceUtilization.Value = ( decimal )trkSettings_ResponseTimingMaxResourceUtilization.Value;
+			txtSettings_ResponseTimingMaxResourceUtilization.Value = trkSettings_ResponseTimingMaxResourceUtilization.Value;
 			}
 
 		private void txtSettings_MaxResourceUtilization_EditValueChanged( object sender, EventArgs e )
@@ -49,7 +49,7 @@ namespace SiteScan.Dialogs
 
 		private void trkPerformance_LoadTimingMaxResourceUtilization_EditValueChanged( object sender, EventArgs e )
 			{
-			txtPerformance_LoadTimingMaxResourceUtilization.Value = ( decimal )trkPerformance_LoadTimingMaxResourceUtilization.Value;
+			txtPerformance_LoadTimingMaxResourceUtilization.Value = trkPerformance_LoadTimingMaxResourceUtilization.Value;
 			}
 
 		private void txtPerformance_LoadTimingMaxResourceUtilization_EditValueChanged( object sender, EventArgs e )
@@ -200,7 +200,7 @@ namespace SiteScan.Dialogs
 				string lic_ActivationDate = mr_objOptions.Licence.Licence_ActivationDate;
 				string lic_ProductEdition = bsUtilities.GetApplicationEdition( objRP7 );
 				string lic_ProductVersion = bsUtilities.GetApplicationVersion();
-				int maxpages = ( int )bsUtilities.GetApplicationEditionMaxSourcePages( objRP7 );
+				int maxpages = bsUtilities.GetApplicationEditionMaxSourcePages( objRP7 );
 
 				lblLicence_Activated.Text = lic_Activated;
 				lblLicence_ActivationDate.Text = lic_ActivationDate;

@@ -39,21 +39,21 @@ namespace SiteScan.Classes.Helpers
             try
             { 
                 string sErrorDetail = strErrorResource;
-                sErrorDetail = sErrorDetail.ToString (CultureInfo.InvariantCulture).Replace("[crlf]", Environment.NewLine);
+                sErrorDetail = sErrorDetail.Replace("[crlf]", Environment.NewLine);
 
                 if (n1 != null)
                 {
-                    sErrorDetail = sErrorDetail.ToString (CultureInfo.InvariantCulture).Replace("[n1]", n1.ToString());
+                    sErrorDetail = sErrorDetail.Replace("[n1]", n1.ToString());
                 }
 
                 if (n2 != null)
                 {
-                    sErrorDetail = sErrorDetail.ToString(CultureInfo.InvariantCulture).Replace("[n2]", n2.ToString());
+                    sErrorDetail = sErrorDetail.Replace("[n2]", n2.ToString());
                 }
 
                 if (n3 != null)
                 {
-                    sErrorDetail = sErrorDetail.ToString (CultureInfo.InvariantCulture).Replace("[n3]", n3.ToString());
+                    sErrorDetail = sErrorDetail.Replace("[n3]", n3.ToString());
                 }
 
                 // A value outside the three levels shows nothing but still logs.
